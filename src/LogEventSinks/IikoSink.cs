@@ -19,12 +19,12 @@ namespace Plugin.Extension.LogEventSinks
             // A null format provider renders with the current culture.
             string message = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error events carry their exception into the host log; other levels drop it.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal events carry their exception into the host log; other levels drop it.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
@@ -34,8 +34,7 @@ namespace Plugin.Extension.LogEventSinks
             }
             else
             {
-                // Debug, Verbose, Warning and Fatal all fall through to Warn, so Fatal is logged
-                // below Error.
+                // Debug, Verbose and Warning fall through to Warn.
                 PluginContext.Log.Warn(message);
             }
         }
